@@ -596,7 +596,7 @@ namespace Road_Rash_2_Bike_Editor_V10
 
                             // The weapon byte maps 0x00, 0x10 and 0x30 to 0, 1 and 2. Other bytes
                             // leave the field unchanged.
-                            br.BaseStream.Position = (offset + 0x4ba);
+                            br.BaseStream.Position = (offset + 0x4aa);
 
                             byte weaponByte = br.ReadByte();
 
