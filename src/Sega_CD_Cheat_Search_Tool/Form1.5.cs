@@ -52,7 +52,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 }
             }
 
-            if ((patchSelectAddNUD.Value == 1))
+            if ((patchSelectSubtractNUD.Value == 1))
             {
                 MessageBox.Show("You are trying to patch a value of 1 which is already in the ROM.  Please select a different value.\n\nYour file was not patched.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -426,7 +426,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 {
                     // An unchecked word box means this address is patched with one byte, taken
                     // from the 8-bit control.
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList1Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList1Txt.Text, 16) + 1;
                     // The decimal-to-byte cast throws OverflowException for values outside 0 to
                     // 255 and drops any fraction, so the control's range must stay within a byte.
                     writer.Write((byte)patchSelectNumber8bitNUD.Value); //no conversion should be necessary because ROM address is 1 byte length
@@ -448,7 +448,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 // checkbox, so one run can mix one-byte and two-byte patches.
                 if (useWord2Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList2Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList2Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value); 
                 }
                 else
@@ -464,7 +464,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord3Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList3Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList3Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -478,7 +478,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord4Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList4Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList4Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -495,7 +495,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 // can cover part of an earlier two-byte write.
                 if (useWord5Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList5Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList5Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -509,7 +509,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord6Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList6Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList6Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -523,7 +523,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord7Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList7Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList7Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -539,7 +539,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 // first "0" ends the run early and shows the message there.
                 if (useWord8Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList8Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList8Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                     }
                 else
@@ -553,7 +553,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord9Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList9Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList9Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -568,7 +568,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 // Box 10 is the last address read; there is no eleventh check.
                 if (useWord10Chkbox.Checked == false)
                 {
-                    writer.BaseStream.Position = Convert.ToUInt32(addressList10Txt.Text, 16);
+                    writer.BaseStream.Position = Convert.ToUInt32(addressList10Txt.Text, 16) + 1;
                     writer.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else

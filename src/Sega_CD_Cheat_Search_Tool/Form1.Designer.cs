@@ -62,7 +62,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 /////////////////////////////////////////////////////////////////////////////
                 if (useWord1Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList1Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList1Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -81,7 +81,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord2Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList2Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList2Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -100,7 +100,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord3Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList3Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList3Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -119,7 +119,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord4Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList4Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList4Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -138,7 +138,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord5Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList5Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList5Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -157,7 +157,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord6Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList6Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList6Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -176,7 +176,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord7Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList7Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList7Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -195,7 +195,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord8Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList8Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList8Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -214,7 +214,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord9Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList9Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList9Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else
@@ -233,7 +233,7 @@ namespace Sega_CD_Cheat_Search_Tool
 
                 if (useWord10Chkbox.Checked == false)
                 {
-                    mem.BaseStream.Position = Convert.ToUInt32(addressList10Txt.Text, 16);
+                    mem.BaseStream.Position = Convert.ToUInt32(addressList10Txt.Text, 16) + 1;
                     mem.Write((byte)patchSelectNumber8bitNUD.Value);
                 }
                 else

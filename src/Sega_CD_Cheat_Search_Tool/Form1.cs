@@ -241,6 +241,8 @@ namespace Sega_CD_Cheat_Search_Tool
                         // The value is kept as an int, so it can be shown both in hex and in
                         // decimal.
                         int tempValue1 = ReverseBytes16(br2.ReadUInt16()); 
+                        // The filtered search keeps only the matches holding the filter value.
+                        if (sender == filteredSearchBtn && tempValue1 != filteredSearchNUD.Value) { br2.BaseStream.Position = (c2 = c2 - 2); continue; }
 
 
 
@@ -453,6 +455,8 @@ namespace Sega_CD_Cheat_Search_Tool
                         br2.BaseStream.Position = (c2 = c2 + 2);
 
                         int tempValue2 = ReverseBytes16(br2.ReadUInt16()); 
+                        // The filtered search keeps only the matches holding the filter value.
+                        if (sender == filteredSearchBtn && tempValue2 != filteredSearchNUD.Value) { br2.BaseStream.Position = (c2 = c2 - 2); continue; }
 
 
 
@@ -677,6 +681,8 @@ namespace Sega_CD_Cheat_Search_Tool
                         // A full 16-bit word is read, but this pass shows it with "X2" and sets no
                         // word checkbox.
                         int tempValue3 = ReverseBytes16(br2.ReadUInt16());
+                        // The filtered search keeps only the matches holding the filter value.
+                        if (sender == filteredSearchBtn && tempValue3 != filteredSearchNUD.Value) { br2.BaseStream.Position = (c2 = c2 - 2); continue; }
 
 
 
@@ -871,6 +877,8 @@ namespace Sega_CD_Cheat_Search_Tool
                         // The word value at hit-2 is shown with four hex digits, and its slot is
                         // marked as word-sized.
                         int tempValue4 = ReverseBytes16(br2.ReadUInt16());
+                        // The filtered search keeps only the matches holding the filter value.
+                        if (sender == filteredSearchBtn && tempValue4 != filteredSearchNUD.Value) { br2.BaseStream.Position = (c2 = c2 - 2); continue; }
 
 
 
@@ -1094,6 +1102,8 @@ namespace Sega_CD_Cheat_Search_Tool
 
 
                         int tempValue5 = ReverseBytes16(br2.ReadUInt16());
+                        // The filtered search keeps only the matches holding the filter value.
+                        if (sender == filteredSearchBtn && tempValue5 != filteredSearchNUD.Value) { br2.BaseStream.Position = (c2 = c2 - 4); continue; }
 
 
 
