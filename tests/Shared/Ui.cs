@@ -125,7 +125,8 @@ public static class Ui
 /// <summary>
 /// Answers every message box and file dialog shown while it is alive, in the order they come:
 /// a file dialog takes the next queued string as the full path typed into "File name:" and
-/// clicks Open or Save (Cancel when the next answer is not a string); a message box takes the
+/// clicks Open or Save, a folder browser selects it as the folder (Cancel when the next answer is
+/// not a string); a message box takes the
 /// next queued DialogResult (OK when the next answer is not one). Each message box text is kept
 /// in Messages, each window of another kind that opens in Windows.
 /// </summary>
@@ -170,6 +171,13 @@ public sealed class Dialogs : IDisposable
                 if (answers.Count > 0 && answers.Peek() is string path)
                 {
                     answers.Dequeue();
+                    // A folder browser has no file name box: the path is the folder it selects.
+                    if (dialog is FolderBrowserDialog folder)
+                    {
+                        folder.SelectedPath = path;
+                        form.BeginInvoke((Action)(() => dialog.Get<Button>("okButton").PerformClick()));
+                        continue;
+                    }
                     dialog.Get<ComboBox>("fileNameComboBox").Text = path;
                     form.BeginInvoke((Action)(() => dialog.Get<Button>("openSaveButton").PerformClick()));
                 }
