@@ -142,6 +142,9 @@ public sealed class Dialogs : IDisposable
     public Dialogs(params object[] answers)
     {
         this.answers = new Queue<object>(answers);
+        // Mono's file dialog opens in the folder it used last, which an earlier test may have
+        // deleted, and then falls back to the Desktop folder; with none it refuses every path.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         timer.Tick += (s, e) => Answer();
         timer.Start();
