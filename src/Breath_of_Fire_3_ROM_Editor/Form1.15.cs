@@ -1,7 +1,5 @@
 using System;
-using EasyReader;
 using System.Windows.Forms;
-using Ini;
 
 namespace Breath_of_Fire_3_ROM_Editor
 {

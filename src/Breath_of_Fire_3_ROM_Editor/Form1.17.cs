@@ -1,4 +1,3 @@
-using Sega_CD_Loader;
 using System;
 using System.Collections.Generic;
 using System.Data;

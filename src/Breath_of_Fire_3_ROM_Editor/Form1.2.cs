@@ -25,6 +25,12 @@ namespace Breath_of_Fire_3_ROM_Editor
 			byte[] timerMilliSecondsPattern = new byte[] { 0x21, 0x00, 0x41, 0x04 };
 			byte[] fixDirectionsPattern = new byte[] { 0x00, 0x3C, 0x01, 0x68, 0x65, 0x61 };
 
+			// These two names are searched with their own nine-byte patterns instead of the built
+			// one, so the byte after the name must match as well.
+			byte[] angler = { 0x41, 0x6e, 0x67, 0x6c, 0x65, 0x72, 0, 0, 0x77 };
+
+			byte[] thunder = { 0x54, 0x68, 0x75, 0x6e, 0x64, 0x65, 0x72, 0, 0x51 };
+
 			/// <summary>
 			/// The constructor points this at weaponsRTB in place of the box made here.
 			/// </summary>

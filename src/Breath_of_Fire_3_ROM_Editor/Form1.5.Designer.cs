@@ -752,7 +752,7 @@ namespace Breath_of_Fire_3_ROM_Editor
             this.healingItemsRTB.ReadOnly = true;
             this.healingItemsRTB.Size = new System.Drawing.Size(132, 288);
             this.healingItemsRTB.TabIndex = 42;
-            this.healingItemsRTB.Text = "Green Apple\nBread\nHealing Herb\nVitamin\nMultiVitamin\nVitamins\nShaly Seed\nBeef Ja" +
+            this.healingItemsRTB.Text = "Green Apple\nBread\nHealing Herb\nVitamin\nMultiVitamin\nVitamins\nShaly Seed\nBeef Je" +
     "rky\nCheese\nBerries\nHorseradish\nRakda Meat";
             this.healingItemsRTB.Visible = false;
             this.healingItemsRTB.Click += new System.EventHandler(this.healingItemsRTB_Click);

@@ -566,12 +566,6 @@ namespace Breath_of_Fire_3_ROM_Editor
 
             byte[] pattSearch = { my1, my2, my3, my4, my5, my6, my7, my8 };
 
-            // These two names are searched with their own nine-byte patterns instead of the built
-            // one, so the byte after the name must match as well.
-            byte[] angler = { 0x41, 0x6e, 0x67, 0x6c, 0x65, 0x72, 0, 0, 0x77 };
-
-            byte[] thunder = { 0x54, 0x68, 0x75, 0x6e, 0x64, 0x65, 0x72, 0, 0x51 };
-
             int startPos = 0;
             // The whole file is loaded into memory for the pattern search. This reader is only
             // used to read the fields at offsets from the match.

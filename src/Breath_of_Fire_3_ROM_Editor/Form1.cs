@@ -19,9 +19,6 @@ namespace Breath_of_Fire_3_ROM_Editor
 
         int numberSearches = 0;
 
-        private IContainer components;
-        private Button Open;
-        private TextBox textBox1;
         private Button Patch1;
         private OpenFileDialog ofd;
         private SaveFileDialog sfd;
@@ -54,8 +51,6 @@ namespace Breath_of_Fire_3_ROM_Editor
         private TextBox patchedROMTxtBox;
         private RichTextBox healingItemsRTB;
         private RichTextBox accessoriesRTB;
-        private CheckBox regionEuropeChkBox;
-        private CheckBox regionUSAChkBox;
         private TabControl tabControl1;
         private TabPage tabPage1;
         private GroupBox groupBox2;
@@ -2548,7 +2543,6 @@ namespace Breath_of_Fire_3_ROM_Editor
         private Label label961;
         private Button winningsInfoBtn;
         private GroupBox groupBox35;
-        private CheckBox fixDirectionsChkBox;
         private Button directionsInfoBtn;
     }
 }

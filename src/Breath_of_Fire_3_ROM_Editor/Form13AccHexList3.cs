@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+
+namespace Breath_of_Fire_3_ROM_Editor
+{
+    /// <summary>
+    /// Lists the hex ID numbers of every accessory, 00 to 33, for the boxes that take them.
+    /// </summary>
+    public partial class Form13AccHexList3 : Form
+    {
+        private RichTextBox hexListRTB;
+
+        public Form13AccHexList3()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form13AccHexList3));
+            this.hexListRTB = new System.Windows.Forms.RichTextBox();
+            this.SuspendLayout();
+            // 
+            // hexListRTB
+            // 
+            this.hexListRTB.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.hexListRTB.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.hexListRTB.Name = "hexListRTB";
+            this.hexListRTB.ReadOnly = true;
+            this.hexListRTB.TabIndex = 0;
+            this.hexListRTB.Text = resources.GetString("hexListRTB.Text");
+            // 
+            // Form13AccHexList3
+            // 
+            this.ClientSize = new System.Drawing.Size(220, 400);
+            this.Controls.Add(this.hexListRTB);
+            this.Name = "Form13AccHexList3";
+            this.Text = "Accessory hex ID numbers";
+            this.ResumeLayout(false);
+        }
+    }
+}
