@@ -137,7 +137,14 @@ public sealed class Dialogs : IDisposable
     readonly HashSet<Form> seen = new HashSet<Form>();
     readonly HashSet<Form> before;
     public readonly List<string> Messages = new List<string>();
-    public readonly List<Form> Windows = new List<Form>();
+    readonly List<Form> windows = new List<Form>();
+
+    /// <summary>The windows of other kinds opened so far, in the order they opened; read at once,
+    /// without waiting for the timer.</summary>
+    public List<Form> Windows
+    {
+        get { Answer(); return windows; }
+    }
 
     public Dialogs(params object[] answers)
     {
@@ -191,7 +198,7 @@ public sealed class Dialogs : IDisposable
             }
             else
             {
-                Windows.Add(form);
+                windows.Add(form);
             }
         }
     }
@@ -200,6 +207,6 @@ public sealed class Dialogs : IDisposable
     {
         timer.Stop();
         timer.Dispose();
-        foreach (Form window in Windows) window.Dispose();
+        foreach (Form window in windows) window.Dispose();
     }
 }
