@@ -554,35 +554,35 @@ namespace Table_Finder
                     bw.Write(ReverseBytes32((uint)value5NUD.Value));
                 }
 
-                // BinaryWriter writes short and int little-endian, the same order BinaryReader
+                // BinaryWriter writes ushort and uint little-endian, the same order BinaryReader
                 // uses in the matching View branch, so values in these two modes go back in the
                 // byte order they were read in.
                 if (radioButton3.Checked == true)
                 {
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) - 4;
-                    bw.Write((short)value1NUD.Value);
+                    bw.Write((ushort)value1NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) - 2;
-                    bw.Write((short)value2NUD.Value);
+                    bw.Write((ushort)value2NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16);
-                    bw.Write((short)value3NUD.Value);
+                    bw.Write((ushort)value3NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) + 2;
-                    bw.Write((short)value4NUD.Value);
+                    bw.Write((ushort)value4NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) + 4;
-                    bw.Write((short)value5NUD.Value);
+                    bw.Write((ushort)value5NUD.Value);
                 }
 
                 if (radioButton4.Checked == true)
                 {
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) - 8;
-                    bw.Write((int)value1NUD.Value);
+                    bw.Write((uint)value1NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) - 4;
-                    bw.Write((int)value2NUD.Value);
+                    bw.Write((uint)value2NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16);
-                    bw.Write((int)value3NUD.Value);
+                    bw.Write((uint)value3NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) + 4;
-                    bw.Write((int)value4NUD.Value);
+                    bw.Write((uint)value4NUD.Value);
                     bw.BaseStream.Position = Convert.ToUInt32(addressViewTxtBox.Text, 16) + 8;
-                    bw.Write((int)value5NUD.Value);
+                    bw.Write((uint)value5NUD.Value);
                 }
             }
             

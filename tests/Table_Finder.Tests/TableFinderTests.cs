@@ -8,8 +8,9 @@ public class TableFinderTests
 {
     // 1200 = 04 B0: 2 bytes big endian at 0x1000, 0x2001 and 0x3002, 4 bytes big endian at
     // 0x3000; 2 bytes little endian at 0x4000 and 0x5000, 4 bytes little endian at 0x5000.
+    // 21, the value the window starts with, as 2 bytes big endian at 0x1800.
     static string MakeRom(string folder) => Ui.MakeFile(Path.Combine(folder, "game.bin"), 0x6000,
-        (0x0FFE, new byte[] { 0xFF, 0xFF, 0x04, 0xB0, 0xFF }), (0x2000, new byte[] { 0xFF, 0x04, 0xB0, 0xFF }),
+        (0x0FFE, new byte[] { 0xFF, 0xFF, 0x04, 0xB0, 0xFF }), (0x1800, new byte[] { 0, 21 }), (0x2000, new byte[] { 0xFF, 0x04, 0xB0, 0xFF }),
         (0x3000, new byte[] { 0, 0, 0x04, 0xB0, 0xFF }), (0x3FFF, new byte[] { 0xFF, 0xB0, 0x04, 0xFF }), (0x5000, new byte[] { 0xB0, 0x04, 0, 0 }));
 
     static Form1 Open(string rom)
@@ -82,11 +83,12 @@ public class TableFinderTests
     public void SearchFindsEachModesBytesAndCountsOddAndEven()
     {
         string rom = MakeRom(Ui.TempFolder());
-        foreach (var (mode, hits, odd, even) in new[] {
-            ("radioButton1", new[] { "1000", "2001", "3002" }, 1, 2), ("radioButton2", new[] { "3000" }, 0, 1),
-            ("radioButton3", new[] { "4000", "5000" }, 0, 2), ("radioButton4", new[] { "5000" }, 0, 1) })
+        foreach (var (mode, value, hits, odd, even) in new[] {
+            ("radioButton1", 1200, new[] { "1000", "2001", "3002" }, 1, 2), ("radioButton2", 1200, new[] { "3000" }, 0, 1),
+            ("radioButton3", 1200, new[] { "4000", "5000" }, 0, 2), ("radioButton4", 1200, new[] { "5000" }, 0, 1),
+            ("radioButton1", 21, new[] { "1800" }, 0, 1) })
         {
-            Form1 form = Search(rom, mode);
+            Form1 form = Search(rom, mode, value);
             Assert.Equal(hits, Addresses(form).Take(hits.Length));
             Assert.All(Addresses(form).Skip(hits.Length), a => Assert.Equal("0", a));
             Assert.Equal(odd, form.Nud("matchNumberNUD").Value);
@@ -159,17 +161,29 @@ public class TableFinderTests
     [Fact]
     public void ViewEditAndPatchTheValuesAroundAnAddress()
     {
-        string rom = MakeRom(Ui.TempFolder());
-        Form1 form = Search(rom, "radioButton1");
-        form.Press("view2Btn");
-        Assert.Equal("2001", form.TextOf("addressViewTxtBox"));
-        Assert.Equal(1200, form.Nud("value3NUD").Value);
-        form.Nud("value4NUD").Value = 0x1234;
-        form.Get<CheckBox>("copyChkBox").Checked = false;
-        using (new Dialogs(DialogResult.OK))
-            form.Press("patchValueBtn");
-        Assert.Equal(new byte[] { 0x04, 0xB0, 0x12, 0x34 }, Ui.ReadAt(rom, 0x2001, 4));
-        form.Dispose();
+        string folder = Ui.TempFolder();
+        string rom = MakeRom(folder);
+        foreach (var (mode, view, at, value, bytes, copy) in new[] {
+            ("radioButton1", "view2Btn", 0x2001, 0xFEDCL, new byte[] { 0xFE, 0xDC }, false),
+            ("radioButton2", "view1Btn", 0x3000, 0xFEDCBA98L, new byte[] { 0xFE, 0xDC, 0xBA, 0x98 }, true),
+            ("radioButton3", "view1Btn", 0x4000, 0xFEDCL, new byte[] { 0xDC, 0xFE }, true),
+            ("radioButton4", "view1Btn", 0x5000, 0xFEDCBA98L, new byte[] { 0x98, 0xBA, 0xDC, 0xFE }, false) })
+        {
+            Form1 form = Search(rom, mode);
+            form.Press(view);
+            Assert.Equal(at.ToString("X"), form.TextOf("addressViewTxtBox"));
+            Assert.Equal(1200, form.Nud("value3NUD").Value);
+            form.Nud("value4NUD").Value = value;
+            form.Get<CheckBox>("copyChkBox").Checked = copy;
+            string file = copy ? Path.Combine(folder, mode + " copy.bin") : rom;
+            using (new Dialogs(DialogResult.OK, file))
+                form.Press("patchValueBtn");
+            Assert.Equal(bytes, Ui.ReadAt(file, at + bytes.Length, bytes.Length));
+            form.Press(view);
+            Assert.Equal(1200, form.Nud("value3NUD").Value);
+            Assert.Equal(value, form.Nud("value4NUD").Value);
+            form.Dispose();
+        }
     }
 
     [Fact]
