@@ -52,6 +52,14 @@ public class BreathOfFire2Tests
         return copy;
     }
 
+    /// <summary>Puts the caret just after the given text of a list, as a mouse click there does, and clicks.</summary>
+    static void PressAfter(Form1 form, string name, string text)
+    {
+        RichTextBox list = form.Get<RichTextBox>(name);
+        list.Select(list.Text.IndexOf(text, StringComparison.Ordinal) + text.Length, 0);
+        form.Press(name);
+    }
+
     [Fact]
     public void OpenTellsEachRomApart()
     {
@@ -179,9 +187,17 @@ public class BreathOfFire2Tests
     public void SpellStrengthStatsLearnedAndDragonCostArePatched()
     {
         Form1 form = Ui.Start(new Form1());
-        using (var d = new Dialogs(MakeRom()))
+        using (var d = new Dialogs(MakeRom((Spells + 8 + 79 * 3, Enumerable.Range(80, 4).SelectMany(n => B(n, 0x01, n - 79)).ToArray()))))
         {
             form.Press("Open");
+            // The "(mood)" lines wrap: each loads its own record from either half.
+            foreach (int n in Enumerable.Range(80, 4))
+                foreach (string at in new[] { n + " - ", n + " (mood)" })
+                {
+                    PressAfter(form, "spellsRTB", at);
+                    Assert.Equal(new decimal[] { n, 0x01, n - 79 }, new[] { "1", "2", "3" }.Select(i => form.Nud("spells" + i + "NUD").Value));
+                    Assert.True(form.Nud("spells3NUD").Enabled);
+                }
             form.PressLine("spells2RTB", "16");
             Assert.Equal(256, form.Nud("spellsStrengthNUD").Value);
             form.PressLine("spells2RTB", "01");
@@ -205,6 +221,15 @@ public class BreathOfFire2Tests
         Assert.Equal(B(9, 0x21, 0), Ui.ReadAt(copy, Spells + 11, 3));
         Assert.Equal(B(41, 0x05), Ui.ReadAt(copy, Strength + 1300 + 62, 2));
         Assert.Equal(B(0xDE), Ui.ReadAt(copy, DragonAP + 8, 1));
+        form.Dispose();
+
+        form = Ui.Start(new Form1());
+        using (var d = new Dialogs(copy))
+        {
+            form.Press("Open");
+            PressAfter(form, "spellsRTB", "02 - Cold");
+        }
+        Assert.Equal(new decimal[] { 9, 0x21 }, new[] { form.Nud("spells1NUD").Value, form.Nud("spells2NUD").Value });
         form.Dispose();
     }
 
