@@ -176,9 +176,9 @@ namespace Breath_of_Fire_5_editor
         private const uint apMoveCostNormal = 0xA443001C;
         private const uint apMoveCostNone = 0x00000000;
 
-        // Open reads a zero at 0x58601A0C as "D-Counter disabled"; this is the byte written back
-        // when the box is unchecked.
-        private const byte dCounterOn = 0x01;
+        // Open reads a zero at 0x58601A0C as "D-Counter disabled" and keeps any other byte it
+        // reads there; this is the byte written back when the box is unchecked (0x01 until then).
+        private byte dCounterOn = 0x01;
 
         /// <summary>
         /// Writes every value the editor loaded back where it was read from, in the same byte

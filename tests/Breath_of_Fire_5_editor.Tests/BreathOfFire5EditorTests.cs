@@ -26,7 +26,7 @@ public sealed class Bof5Image : IDisposable
             (Ryu + 0x118, U16(201)), (Ryu + 0x230, U16(202)), (Ryu + 0x348, U16(203)), (Ryu + 0x460, U16(204)), (Ryu + 0x460 + 0xE5, new byte[] { 150 }),
             (1484024722, U16(5000)), (1484024737, new byte[] { 0x10, 3 }), (1484024765, new byte[] { 0x59, 250 }),
             (0x2E1610, new byte[] { 5, 0, 10, 0, 15 }), (0x283AA4, U32(0xA443001C)),
-            (0x58601A0C, new byte[] { 1 }), (0x58601C00, new byte[] { 25 }), (0x28DAE0, new byte[] { 3, 0, 0, 0, 2 }),
+            (0x58601A0C, new byte[] { 0x2A }), (0x58601C00, new byte[] { 25 }), (0x28DAE0, new byte[] { 3, 0, 0, 0, 2 }),
             // Enemy 030 and 100 (past the gap above 96).
             (0x22DD10 + 0x1C, U16(4000)), (0x22DD10 + 0x72, new byte[] { 5, 0, 0xB0, 0x04, 0, 0, 0x06, 0, 7, 0 }), (0x2342E8 + 0x1C, U16(9999)),
             // Weapon 05: Atk, who, weight, cost/4, range/10, accuracy -10, nine skill bytes, magic.
@@ -209,11 +209,14 @@ public class BreathOfFire5EditorTests : IClassFixture<Bof5Image>
         Assert.Equal(new byte[] { 0 }, Ui.ReadAt(copy, 0x58601A0C, 1));
         Assert.Equal(new byte[] { 0x1C, 0, 0x43, 0xA4 }, Ui.ReadAt(copy, 0x283AA4, 4));
 
-        // The second patch goes into the copy in place.
+        // The second patch goes into the copy in place, reopened: unticking writes back the byte of the first Open.
+        using (new Dialogs(copy)) form.Press("Open");
+        Assert.True(form.Get<CheckBox>("dCounterChkBox").Checked);
         form.Set("zennyNUD", 123);
         using (new Dialogs()) form.Press("dCounterChkBox");
         using (var d = new Dialogs(DialogResult.OK))
             form.Press("Patch1");
+        Assert.Equal(new byte[] { 0x2A }, Ui.ReadAt(copy, 0x58601A0C, 1));
         form.Dispose();
 
         form = Open(copy);
@@ -225,6 +228,9 @@ public class BreathOfFire5EditorTests : IClassFixture<Bof5Image>
         Assert.Equal(new decimal[] { 400, 50, -5 }, Nuds(form, "weaponCostNUD", "weaponRangeNUD", "weaponAccuracyNUD"));
         Click(form, "enemyRTB", "100");
         Assert.Equal(120, form.Nud("enemyStat9NUD").Value);
+        form.Press("copyChkBox");
+        using (new Dialogs(DialogResult.OK)) form.Press("Patch1");
+        Assert.Equal(new byte[] { 0x2A }, Ui.ReadAt(copy, 0x58601A0C, 1));
         form.Dispose();
         File.Delete(copy);
     }
