@@ -68,23 +68,23 @@ namespace Breath_of_Fire_3_ROM_Editor
             nameCharTxtBox.Text = ""; nameEnemyTxtBox.Text = "";
 
             //FOR STAT TOOLTIPS
-            masterBunyan1HPNUD.Value++; masterBunyan2APNUD.Value++; masterBunyan3PwrNUD.Value++; masterBunyan4DefNUD.Value++; masterBunyan5AglNUD.Value++; masterBunyan6IntNUD.Value++;
-            masterMygas1HPNUD.Value++; masterMygas2APNUD.Value++; masterMygas3PwrNUD.Value++; masterMygas4DefNUD.Value++; masterMygas5AglNUD.Value++; masterMygas6IntNUD.Value++;
-            masterYggdrasil1HPNUD.Value++; masterYggdrasil2APNUD.Value++; masterYggdrasil3PwrNUD.Value++; masterYggdrasil4DefNUD.Value++; masterYggdrasil5AglNUD.Value++; masterYggdrasil6IntNUD.Value++;
-            masterDlonzo1HPNUD.Value++; masterDlonzo2APNUD.Value++; masterDlonzo3PwrNUD.Value++; masterDlonzo4DefNUD.Value++; masterDlonzo5AglNUD.Value++; masterDlonzo6IntNUD.Value++;
-            masterFahl1HPNUD.Value++; masterFahl2APNUD.Value++; masterFahl3PwrNUD.Value++; masterFahl4DefNUD.Value++; masterFahl5AglNUD.Value++; masterFahl6IntNUD.Value++;
-            masterDurandal1HPNUD.Value++; masterDurandal2APNUD.Value++; masterDurandal1HPNUD.Value++; masterDurandal2APNUD.Value++; masterDurandal3PwrNUD.Value++; masterDurandal4DefNUD.Value++; masterDurandal5AglNUD.Value++; masterDurandal6IntNUD.Value++;
-            masterGiotto1HPNUD.Value++; masterGiotto2APNUD.Value++; masterGiotto3PwrNUD.Value++; masterGiotto4DefNUD.Value++; masterGiotto5AglNUD.Value++; masterGiotto6IntNUD.Value++;
-            masterHondara1HPNUD.Value++; masterHondara2APNUD.Value++; masterHondara3PwrNUD.Value++; masterHondara4DefNUD.Value++; masterHondara5AglNUD.Value++; masterHondara6IntNUD.Value++;
-            masterEmitai1HPNUD.Value++; masterEmitai2APNUD.Value++; masterEmitai3PwrNUD.Value++; masterEmitai4DefNUD.Value++; masterEmitai5AglNUD.Value++; masterEmitai6IntNUD.Value++;
-            masterDeis1HPNUD.Value++; masterDeis2APNUD.Value++; masterDeis3PwrNUD.Value++; masterDeis4DefNUD.Value++; masterDeis5AglNUD.Value++; masterDeis6IntNUD.Value++;
-            masterHachio1HPNUD.Value++; masterHachio2APNUD.Value++; masterHachio3PwrNUD.Value++; masterHachio4DefNUD.Value++; masterHachio5AglNUD.Value++; masterHachio6IntNUD.Value++;
-            masterBais1HPNUD.Value++; masterBais2APNUD.Value++; masterBais3PwrNUD.Value++; masterBais4DefNUD.Value++; masterBais5AglNUD.Value++; masterBais6IntNUD.Value++;
-            masterLang1HPNUD.Value++; masterLang2APNUD.Value++; masterLang3PwrNUD.Value++; masterLang4DefNUD.Value++; masterLang5AglNUD.Value++; masterLang6IntNUD.Value++;
-            masterLee1HPNUD.Value++; masterLee2APNUD.Value++; masterLee3PwrNUD.Value++; masterLee4DefNUD.Value++; masterLee5AglNUD.Value++; masterLee6IntNUD.Value++;
-            masterWynn1HPNUD.Value++; masterWynn2APNUD.Value++; masterWynn3PwrNUD.Value++; masterWynn4DefNUD.Value++; masterWynn5AglNUD.Value++; masterWynn6IntNUD.Value++;
-            masterLadon1HPNUD.Value++; masterLadon2APNUD.Value++; masterLadon3PwrNUD.Value++; masterLadon4DefNUD.Value++; masterLadon5AglNUD.Value++; masterLadon6IntNUD.Value++;
-            masterMeryleep1HPNUD.Value++; masterMeryleep2APNUD.Value++; masterMeryleep3PwrNUD.Value++; masterMeryleep4DefNUD.Value++; masterMeryleep5AglNUD.Value++; masterMeryleep6IntNUD.Value++;
+            masterBunyan1HPNUD.UpButton(); masterBunyan2APNUD.UpButton(); masterBunyan3PwrNUD.UpButton(); masterBunyan4DefNUD.UpButton(); masterBunyan5AglNUD.UpButton(); masterBunyan6IntNUD.UpButton();
+            masterMygas1HPNUD.UpButton(); masterMygas2APNUD.UpButton(); masterMygas3PwrNUD.UpButton(); masterMygas4DefNUD.UpButton(); masterMygas5AglNUD.UpButton(); masterMygas6IntNUD.UpButton();
+            masterYggdrasil1HPNUD.UpButton(); masterYggdrasil2APNUD.UpButton(); masterYggdrasil3PwrNUD.UpButton(); masterYggdrasil4DefNUD.UpButton(); masterYggdrasil5AglNUD.UpButton(); masterYggdrasil6IntNUD.UpButton();
+            masterDlonzo1HPNUD.UpButton(); masterDlonzo2APNUD.UpButton(); masterDlonzo3PwrNUD.UpButton(); masterDlonzo4DefNUD.UpButton(); masterDlonzo5AglNUD.UpButton(); masterDlonzo6IntNUD.UpButton();
+            masterFahl1HPNUD.UpButton(); masterFahl2APNUD.UpButton(); masterFahl3PwrNUD.UpButton(); masterFahl4DefNUD.UpButton(); masterFahl5AglNUD.UpButton(); masterFahl6IntNUD.UpButton();
+            masterDurandal1HPNUD.UpButton(); masterDurandal2APNUD.UpButton(); masterDurandal1HPNUD.UpButton(); masterDurandal2APNUD.UpButton(); masterDurandal3PwrNUD.UpButton(); masterDurandal4DefNUD.UpButton(); masterDurandal5AglNUD.UpButton(); masterDurandal6IntNUD.UpButton();
+            masterGiotto1HPNUD.UpButton(); masterGiotto2APNUD.UpButton(); masterGiotto3PwrNUD.UpButton(); masterGiotto4DefNUD.UpButton(); masterGiotto5AglNUD.UpButton(); masterGiotto6IntNUD.UpButton();
+            masterHondara1HPNUD.UpButton(); masterHondara2APNUD.UpButton(); masterHondara3PwrNUD.UpButton(); masterHondara4DefNUD.UpButton(); masterHondara5AglNUD.UpButton(); masterHondara6IntNUD.UpButton();
+            masterEmitai1HPNUD.UpButton(); masterEmitai2APNUD.UpButton(); masterEmitai3PwrNUD.UpButton(); masterEmitai4DefNUD.UpButton(); masterEmitai5AglNUD.UpButton(); masterEmitai6IntNUD.UpButton();
+            masterDeis1HPNUD.UpButton(); masterDeis2APNUD.UpButton(); masterDeis3PwrNUD.UpButton(); masterDeis4DefNUD.UpButton(); masterDeis5AglNUD.UpButton(); masterDeis6IntNUD.UpButton();
+            masterHachio1HPNUD.UpButton(); masterHachio2APNUD.UpButton(); masterHachio3PwrNUD.UpButton(); masterHachio4DefNUD.UpButton(); masterHachio5AglNUD.UpButton(); masterHachio6IntNUD.UpButton();
+            masterBais1HPNUD.UpButton(); masterBais2APNUD.UpButton(); masterBais3PwrNUD.UpButton(); masterBais4DefNUD.UpButton(); masterBais5AglNUD.UpButton(); masterBais6IntNUD.UpButton();
+            masterLang1HPNUD.UpButton(); masterLang2APNUD.UpButton(); masterLang3PwrNUD.UpButton(); masterLang4DefNUD.UpButton(); masterLang5AglNUD.UpButton(); masterLang6IntNUD.UpButton();
+            masterLee1HPNUD.UpButton(); masterLee2APNUD.UpButton(); masterLee3PwrNUD.UpButton(); masterLee4DefNUD.UpButton(); masterLee5AglNUD.UpButton(); masterLee6IntNUD.UpButton();
+            masterWynn1HPNUD.UpButton(); masterWynn2APNUD.UpButton(); masterWynn3PwrNUD.UpButton(); masterWynn4DefNUD.UpButton(); masterWynn5AglNUD.UpButton(); masterWynn6IntNUD.UpButton();
+            masterLadon1HPNUD.UpButton(); masterLadon2APNUD.UpButton(); masterLadon3PwrNUD.UpButton(); masterLadon4DefNUD.UpButton(); masterLadon5AglNUD.UpButton(); masterLadon6IntNUD.UpButton();
+            masterMeryleep1HPNUD.UpButton(); masterMeryleep2APNUD.UpButton(); masterMeryleep3PwrNUD.UpButton(); masterMeryleep4DefNUD.UpButton(); masterMeryleep5AglNUD.UpButton(); masterMeryleep6IntNUD.UpButton();
 
             //SET TO ENEMY DATA TABLE 1
             enemy1RadioBtn.Checked = true;

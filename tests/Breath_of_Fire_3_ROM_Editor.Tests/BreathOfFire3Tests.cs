@@ -231,6 +231,18 @@ public class BreathOfFire3Tests
         form.Press("durandalTextChkBox");
         Patch(form);
         Assert.Equal(Ui.Ascii("????? ?????"), Ui.ReadAt(image, MText + 5 + 124, 11));
+
+        // Boxes at their limits, then Open again in the same window.
+        form.Set("masterBunyan1HPNUD", 99);
+        form.Set("masterMeryleep5AglNUD", -9);
+        form.Set("masterDurandal1HPNUD", 98);
+        Patch(form);
+        using (new Dialogs(image)) form.Press("Open");
+        Assert.Equal(99, form.Nud("masterBunyan1HPNUD").Value);
+        Assert.Equal(-9, form.Nud("masterMeryleep5AglNUD").Value);
+        Assert.Equal(98, form.Nud("masterDurandal1HPNUD").Value);
+        Patch(form);
+        Assert.Equal(Ui.Ascii("99"), Ui.ReadAt(image, MText + 5, 2));
         form.Dispose();
     }
 
@@ -280,6 +292,12 @@ public class BreathOfFire3Tests
             Assert.True(form.Get<Control>(box).Visible);
         }
         Assert.Equal(0x1A, form.Nud("dragonAbility1Whelp1NUD").Value);
+        string[] faeries = form.Get<RichTextBox>("faerieRTB").Lines;
+        for (int n = 0; n < faeries.Length; n++)
+        {
+            using (new Dialogs()) form.PressLine("faerieRTB", n);
+            Assert.Equal((Faerie + 9 * (n + 1)).ToString("X8"), form.TextOf("isoAddressFaeriesTxtBox"));
+        }
         Click(form, "faerieRTB", "03");
         Assert.Equal((Faerie + 27).ToString("X8"), form.TextOf("isoAddressFaeriesTxtBox"));
         Assert.Equal(4, form.Nud("faerieStat4NUD").Value);
