@@ -67,6 +67,7 @@ namespace Breath_of_Fire_Editor_SNES
                     enemyStat9NUD.Value = b.ReadByte(); //Wisdom
                     enemyStat11NUD.Value = b.ReadByte(); //Exp/GP index
                     enemyStat15NUD.Value = b.ReadByte(); //Drop rate (split byte)
+                    enemyDropRate1stHalfNUD_ValueChanged(sender, e); //the rate box, even when the 1st half is the same as before
                     enemyDroppedNUD.Value = b.ReadByte(); //Items dropped index
                     addrEnemyTxtBox.Text = addr.ToString("X8");
 

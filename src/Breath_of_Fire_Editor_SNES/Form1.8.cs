@@ -163,9 +163,11 @@ namespace Breath_of_Fire_Editor_SNES
                     pos += 16 + (int)chestSearch3MultiplierNUD.Value * 5;
                     b.BaseStream.Position = pos + 1;
                     chest1NUD.Value = b.ReadByte(); //2nd half is the trap
+                    chest1SecondHalfNUD_ValueChanged(sender, e); //the trap box, even when the byte is the same as before
                     b.BaseStream.Position = pos + 3;
                     chest3NUD.Value = b.ReadByte(); //Item number
                     chest4NUD.Value = b.ReadByte(); //Type of item
+                    chest4NUD_ValueChanged(sender, e); //the type box, even when the byte is the same as before
                     addrChestTxtBox.Text = pos.ToString("X8");
                 }
             }

@@ -92,14 +92,14 @@ namespace Breath_of_Fire_Editor_SNES
 
                 //Chest stats
                 chestInfOpenChkBox.Checked = false;
-                chest1_70NUD.Value++;
-                chest2_150NUD.Value++;
-                chest3_300NUD.Value++;
-                chest4_650NUD.Value++;
-                chest5_900NUD.Value++;
-                chest6_1200NUD.Value++;
-                chest7_2000NUD.Value++;
-                chest8_3000NUD.Value++;
+                chest1_70NUD.Value = (chest1_70NUD.Value + 1) % (chest1_70NUD.Maximum + 1);
+                chest2_150NUD.Value = (chest2_150NUD.Value + 1) % (chest2_150NUD.Maximum + 1);
+                chest3_300NUD.Value = (chest3_300NUD.Value + 1) % (chest3_300NUD.Maximum + 1);
+                chest4_650NUD.Value = (chest4_650NUD.Value + 1) % (chest4_650NUD.Maximum + 1);
+                chest5_900NUD.Value = (chest5_900NUD.Value + 1) % (chest5_900NUD.Maximum + 1);
+                chest6_1200NUD.Value = (chest6_1200NUD.Value + 1) % (chest6_1200NUD.Maximum + 1);
+                chest7_2000NUD.Value = (chest7_2000NUD.Value + 1) % (chest7_2000NUD.Maximum + 1);
+                chest8_3000NUD.Value = (chest8_3000NUD.Value + 1) % (chest8_3000NUD.Maximum + 1);
                 nameChestTxtBox.Text = "";
                 addrChestTxtBox.Text = "";
                 chestSearch1NUD.Value = 0;
@@ -116,6 +116,9 @@ namespace Breath_of_Fire_Editor_SNES
                 //Fishing Stats
                 fishTypeComboBox.Enabled = false;
                 fishTypeComboBox.SelectedIndex = -1;
+
+                //Random battle stats
+                randomInsideNUD.Value = 0;
             
                 using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
                 {

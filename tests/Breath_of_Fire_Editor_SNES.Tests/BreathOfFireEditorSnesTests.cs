@@ -103,9 +103,11 @@ public class BreathOfFireEditorSnesTests
     public void EnemyClickLoadsStatsDropsAndRate()
     {
         Form1 form = Open(Rom(0, (E + 16 + 5 * 16, B(0xD2, 0x04, 56, 0, 7, 0x2C, 0x01, 0x9A, 0x01, 9, 10, 3, 0x25, 4)),
-            (E + 0x800 + 12, B(0x09, 0x03, 0x78, 0x03)), (E + 0xC00 + 8, B(0x11, 0x22))));
+            (E + 0x800 + 12, B(0x09, 0x03, 0x78, 0x03)), (E + 0xC00 + 8, B(0x11, 0x22)), (E + 16 + 6 * 16, B(1)), (E + 16 + 6 * 16 + 12, B(5))));
         using (var d = new Dialogs())
         {
+            form.PressLine("enemyRTB", "006");
+            Assert.Equal("0.78%", form.Get<ComboBox>("enemyDropRateComboBox").Text);
             form.PressLine("enemyRTB", "005");
             Assert.Contains("Found your enemy stats", d.All);
         }
@@ -196,7 +198,12 @@ public class BreathOfFireEditorSnesTests
         Assert.Equal(3000, form.Nud("chest8_3000NUD").Value);
         Assert.Equal(3, form.Nud("byte0Chest8NUD").Value);
         using (new Dialogs())
+        {
+            form.PressLine("chestRTB", "01");
+            Assert.Equal("Item", form.Get<ComboBox>("chestTypeComboBox").Text);
+            Assert.Equal("No trap", form.Get<ComboBox>("chestTrapComboBox").Text);
             form.PressLine("chestRTB", "03");
+        }
         Assert.Equal(0x2A, form.Nud("chest3NUD").Value);
         Assert.Equal("Weapon", form.Get<ComboBox>("chestTypeComboBox").Text);
         Assert.Equal("Boom", form.Get<ComboBox>("chestTrapComboBox").Text);
@@ -256,7 +263,7 @@ public class BreathOfFireEditorSnesTests
             form.Set("magicRestore2NUD", 600);
             form.PressLine("chestRTB", "03");
             form.Set("chest3NUD", 0x33);
-            form.Set("chest2_150NUD", 1234);
+            form.Set("chest2_150NUD", 9999);
             form.PressLine("shopRTB", "02");
             form.Set("shop1NUD", 0x50);
         }
@@ -277,18 +284,17 @@ public class BreathOfFireEditorSnesTests
         Assert.Equal(U16(500), Ui.ReadAt(copy, MS + 541, 2));
         Assert.Equal(U16(600), Ui.ReadAt(copy, MS + 549, 2));
         Assert.Equal(B(0x33), Ui.ReadAt(copy, C2 + 16 + 15 + 3, 1));
-        Assert.Equal(B(0xD2, 0x04, 1, 2, 3, 4), Ui.ReadAt(copy, C + 39, 6));
+        Assert.Equal(B(0x0F, 0x27, 9, 9, 9, 9), Ui.ReadAt(copy, C + 39, 6));
         Assert.Equal(B(0x50), Ui.ReadAt(copy, C2 + 0x200 + 18, 1));
         Assert.Equal(B(0, 0), Ui.ReadAt(copy, RI + 206, 2));
         Assert.Equal(B(0x80), Ui.ReadAt(copy, M2 - 10831, 1));
         Assert.Equal(B(1), Ui.ReadAt(copy, S - 17447, 1));
         Assert.Equal(B(1, 0), Ui.ReadAt(rom, S + 18, 2));
         Assert.Equal(copy, form.TextOf("textBox1"));
-        form.Dispose();
-
-        form = Open(copy);
+        using (new Dialogs(copy))
+            form.Press("Open");
         Assert.Equal(250, form.Nud("startHPNUD").Value);
-        Assert.Equal(1234, form.Nud("chest2_150NUD").Value);
+        Assert.Equal(9999, form.Nud("chest2_150NUD").Value);
         Assert.Equal(3, form.Nud("randomInsideNUD").Value);
         Assert.False(form.Get<CheckBox>("chestInfOpenChkBox").Checked);
         form.Get<CheckBox>("copyChkBox").Checked = false;
@@ -296,6 +302,9 @@ public class BreathOfFireEditorSnesTests
         using (new Dialogs(DialogResult.OK))
             form.Press("Patch1");
         Assert.Equal(B(42), Ui.ReadAt(copy, S + 16, 1));
+        using (new Dialogs(rom))
+            form.Press("Open");
+        Assert.Equal(0, form.Nud("randomInsideNUD").Value);
         form.Dispose();
     }
 
