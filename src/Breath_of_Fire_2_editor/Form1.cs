@@ -18,6 +18,12 @@ namespace Breath_of_Fire_2_editor
 
 			using (System.IO.BinaryReader myReader = new System.IO.BinaryReader(System.IO.File.OpenRead(ofd.FileName)))
 			{
+				if (myReader.BaseStream.Length < 65970 + 4)
+				{
+					MessageBox.Show("Could not tell which ROM you have.\n\nPlease try a different ROM.\n\nIf you're trying to open a SNES 'Retranslation' ROM, note that the editor has only been tested on version 1.2b", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					textBox1.Clear();
+					return;
+				}
 				myReader.BaseStream.Position = 65458;
 				var FFBAretranslationCheck = ReverseBytes32(myReader.ReadUInt32());
 				myReader.BaseStream.Position = 65970;
