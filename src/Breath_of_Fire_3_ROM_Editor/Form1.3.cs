@@ -107,9 +107,13 @@ namespace Breath_of_Fire_3_ROM_Editor
             using (BinaryReader ofreader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
                 //DISABLE IF PSN XMB VERSION
-                ofreader.BaseStream.Position = 0xCB26; uint gameName1 = ReverseBytes32(ofreader.ReadUInt32());
-                ofreader.BaseStream.Position = 0x8379; uint gameName2 = ReverseBytes32(ofreader.ReadUInt32());
-                ofreader.BaseStream.Position = 0x510001; uint gameName3 = ReverseBytes32(ofreader.ReadUInt32());
+                uint gameName1 = 0, gameName2 = 0, gameName3 = 0;
+                if (ofreader.BaseStream.Length >= 0x510001 + 4)
+                {
+                    ofreader.BaseStream.Position = 0xCB26; gameName1 = ReverseBytes32(ofreader.ReadUInt32());
+                    ofreader.BaseStream.Position = 0x8379; gameName2 = ReverseBytes32(ofreader.ReadUInt32());
+                    ofreader.BaseStream.Position = 0x510001; gameName3 = ReverseBytes32(ofreader.ReadUInt32());
+                }
                 //US OR EU
                 if (gameName1 == 0x342E3232 || gameName1 == 0x332E3034 || gameName2 == 0x30313933)
                 {
@@ -146,6 +150,7 @@ namespace Breath_of_Fire_3_ROM_Editor
                 Cursor.Current = Cursors.WaitCursor;
 
                 byte[] hex = File.ReadAllBytes(ofd.FileName);
+                bool loadedAll = false;
 
                 for (int j = 0; j < 1; j++)
                 {
@@ -734,10 +739,17 @@ namespace Breath_of_Fire_3_ROM_Editor
                     {
                         fixDirectionsChkBox.Checked = true;
                     }
+                    loadedAll = true;
                 }
 
                 //UNSHOW WAIT CURSOR
                 Cursor.Current = Cursors.Default;
+
+                if (!loadedAll)
+                {
+                    MessageBox.Show("Some values could not be found in this ISO and were not loaded into the editor.\n\nThe values shown may be incorrect.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
 
             MessageBox.Show("Have finished loading all of the values into the editor.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
