@@ -472,7 +472,7 @@ namespace Breath_of_Fire_3_ROM_Editor
                 // user's own selection on the first click), before the new match is selected.
                 rtb.SelectionBackColor = Color.Yellow;
                 //Setting the position of the start of search
-                int lenghtOfSearchText = txtEnemySearchTxtBox.Text.Length;
+                int lenghtOfSearchText = txtEnemySearchTxtBox.Text.Trim().Length;
                 rtb.Select(indexOfSearchText1, lenghtOfSearchText);
                 start = indexOfSearchText1 + lenghtOfSearchText;
             }
