@@ -328,6 +328,11 @@ namespace Breath_of_Fire_4_Editor {
             }
 
 
+            if (string.IsNullOrEmpty(fbd.SelectedPath)) {
+                MessageBox.Show("Select your BoF4 'DAT' folder first.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
             tempFolderPath = Path.GetFullPath(fbd.SelectedPath + "TempFolder");
             extractPath = Path.GetFullPath(fbd.SelectedPath);
@@ -346,6 +351,11 @@ namespace Breath_of_Fire_4_Editor {
                 }
             } catch {
                 MessageBox.Show("Something went wrong when moving files to DAT folder", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                try {
+                    Directory.Delete(tempFolderPath, true);
+                } catch {
+                    MessageBox.Show("Something happened and couldn't delete the temporary folder.  You may have to manually delete it yourself.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 return;
             }
 
