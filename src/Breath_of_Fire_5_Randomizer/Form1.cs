@@ -388,13 +388,13 @@ namespace Breath_of_Fire_5_Randomizer
                 using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
                 {
                     // The serial check reads exactly four bytes, from 0x828F8 through 0x828FB. A
-                    // file that ends before offset 0x828FC makes ReadUInt32 throw
-                    // EndOfStreamException.
+                    // file that ends before offset 0x828FC is treated as a failed check and is
+                    // not read.
                     br.BaseStream.Position = 0x828F8;
                     // BinaryReader.ReadUInt32 reads little-endian. The result goes through
                     // ReverseBytes32 before it is compared, so the constant has to be written to
                     // match that reversed value, not the raw read.
-                    if (ReverseBytes32(br.ReadUInt32()) == 0x342E3939)
+                    if (br.BaseStream.Length >= 0x828FC && ReverseBytes32(br.ReadUInt32()) == 0x342E3939)
                     {
                         MessageBox.Show("Looks like you have the correct USA version of Breath of Fire 5.\n\nWill now open your ROM so you can start randomizing.\n\nDon't forget to click the 'Randomize' button for each page you edit.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // Only a matching image gets its path stored in textBox1. This is the one
