@@ -198,7 +198,7 @@ namespace Breath_of_Fire_Editor_SNES
             }
 
             Cursor.Current = System.Windows.Forms.Cursors.Default; //hourglass/wait cursor off
-            if (disableMessageMagic1ChkBox.Checked == false)
+            if (disableMessageMagic1ChkBox.Checked == false && nameMagicTxtBox.Text != "")
             {
                 MessageBox.Show("Found your magic stats, so you can start editing them now.\n\nDon't forget to click the 'Patch' button for each magic spell you edit.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -500,7 +500,7 @@ namespace Breath_of_Fire_Editor_SNES
 
 
             Cursor.Current = System.Windows.Forms.Cursors.Default; //hourglass/wait cursor off
-            if (disableMessageMagic1ChkBox.Checked == false)
+            if (disableMessageMagic1ChkBox.Checked == false && nameMagicTxtBox.Text != "")
             {
                 MessageBox.Show("Found your magic HP restore amount, so you can edit it now.\n\nDon't forget to click the 'Patch' button for each magic spell you edit.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -778,7 +778,7 @@ namespace Breath_of_Fire_Editor_SNES
 
 
             Cursor.Current = System.Windows.Forms.Cursors.Default; //hourglass/wait cursor off
-            if (disableMessageMagic1ChkBox.Checked == false)
+            if (disableMessageMagic1ChkBox.Checked == false && nameMagicTxtBox.Text != "")
             {
                 MessageBox.Show("Found your magic strength amount, so you can edit it now.\n\nDon't forget to click the 'Patch' button for each magic spell you edit.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
