@@ -146,6 +146,7 @@ namespace Sega_CD_Cheat_Search_Tool
                     i = PatternAt(binary, bytesToFind2, i);
                     // A negative result ends only this pass; the next pass still runs.
                     if (i < 0) { break; }
+                    if (i < 2) { i -= 2; continue; }
                     // The candidate opcode is the 16-bit word right before the pattern, so i is
                     // moved back two bytes and the reader is positioned there.
                     reader.BaseStream.Position = i -= 2;
@@ -258,6 +259,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 {
                     i = PatternAt(binary, bytesToFind2, i);
                     if (i < 0) { break; }
+                    if (i < 2) { i -= 2; continue; }
 
                     reader.BaseStream.Position = i -= 2;
                     UInt16 data = ReverseBytes16(reader.ReadUInt16());
@@ -359,6 +361,7 @@ namespace Sega_CD_Cheat_Search_Tool
                     i = PatternAt(binary, bytesToFind1, i);
                     if (i < 0) { break; }
 
+                    if (i < 2) { i -= 2; continue; }
                     reader.BaseStream.Position = i -= 2;
                     UInt16 data = ReverseBytes16(reader.ReadUInt16());
 
@@ -448,6 +451,7 @@ namespace Sega_CD_Cheat_Search_Tool
                     i = PatternAt(binary, bytesToFind1, i);
                     if (i < 0) { break; }
 
+                    if (i < 2) { i -= 2; continue; }
                     reader.BaseStream.Position = i -= 2;
                     UInt16 data = ReverseBytes16(reader.ReadUInt16());
 
