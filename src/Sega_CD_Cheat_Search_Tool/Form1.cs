@@ -220,6 +220,8 @@ namespace Sega_CD_Cheat_Search_Tool
 
 
 
+                    if (c2 < 4) { c2 = c2 - 4; continue; }
+
                     // c2 becomes hit-4, where the instruction word sits if this hit belongs to a
                     // 0x11FC instruction with a one-word value between the opcode and the address
                     // bytes.
@@ -432,6 +434,8 @@ namespace Sega_CD_Cheat_Search_Tool
                     // Hits already checked by the previous pass are found again here; only the
                     // opcode test differs.
                     c2 = PatternAt(allBytes, writeCheckWord, c2);
+
+                    if (c2 >= 0 && c2 < 4) { c2 = c2 - 4; continue; }
 
 
 
@@ -664,6 +668,8 @@ namespace Sega_CD_Cheat_Search_Tool
 
 
 
+                    if (c2 < 4) { c2 = c2 - 4; continue; }
+
                     // The opcode is again expected four bytes before the pattern, with one value
                     // word between them.
                     br2.BaseStream.Position = (c2 = c2 - 4);     // Check for value
@@ -860,6 +866,8 @@ namespace Sega_CD_Cheat_Search_Tool
                         break;
 
 
+
+                    if (c2 < 4) { c2 = c2 - 4; continue; }
 
                     // The opcode position is hit-4, as in the pass above.
                     br2.BaseStream.Position = (c2 = c2 - 4);     // Check for value
@@ -1082,6 +1090,8 @@ namespace Sega_CD_Cheat_Search_Tool
                         break;
 
 
+
+                    if (c2 < 6) { c2 = c2 - 6; continue; }
 
                     // The opcode is expected six bytes before the pattern, which leaves four bytes
                     // between the opcode and the address bytes.
