@@ -84,6 +84,12 @@ namespace Shadowrun_SNES_Editor
 
 				using (BinaryReader readFile1 = new BinaryReader(File.OpenRead(ofd.FileName)))
 				{
+					if (readFile1.BaseStream.Length < 33238 + 8)
+					{
+						MessageBox.Show("Could not tell what type of ROM you have, are you sure it's a Shadowrun SNES ROM?\n\nPlease try a different ROM.",
+							"Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						return;
+					}
 					readFile1.BaseStream.Position = 32708; // 007FC4. For USA rom you check strings at: 8007FC4 and 8007FDC. 
 					uint headerName1 = ReverseBytes32(readFile1.ReadUInt32());
 					readFile1.BaseStream.Position = 33220; // 008FC4.  For Japanese rom you check strings at: 8008FC4 and 8008FDC.
