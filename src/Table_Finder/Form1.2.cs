@@ -151,9 +151,10 @@ namespace Table_Finder
             // read is ofd.FileName.
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, offset)) return;
                 // The 16-bit window is five values centred on the match. With offset 416 it reads
-                // at 412, 414, 416, 418 and 420, so the file must reach byte 421 or ReadUInt16
-                // throws EndOfStreamException.
+                // at 412, 414, 416, 418 and 420, so the file must reach byte 421, which WindowFits
+                // checks first.
                 if (radioButton1.Checked == true)
                 {
                     // 16-bits / 2 bytes
@@ -287,6 +288,7 @@ namespace Table_Finder
 
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, offset)) return;
                 if (radioButton1.Checked == true)
                 {
                     // 16-bits / 2 bytes
@@ -396,6 +398,7 @@ namespace Table_Finder
 
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, offset)) return;
                 if (radioButton1.Checked == true)
                 {
                     // 16-bits / 2 bytes
@@ -505,6 +508,7 @@ namespace Table_Finder
 
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, offset)) return;
                 if (radioButton1.Checked == true)
                 {
                     // 16-bits / 2 bytes
@@ -614,6 +618,7 @@ namespace Table_Finder
 
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, offset)) return;
                 if (radioButton1.Checked == true)
                 {
                     // 16-bits / 2 bytes
@@ -723,6 +728,7 @@ namespace Table_Finder
 
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, offset)) return;
                 if (radioButton1.Checked == true)
                 {
                     // 16-bits / 2 bytes
@@ -832,6 +838,7 @@ namespace Table_Finder
 
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, offset)) return;
                 if (radioButton1.Checked == true)
                 {
                     // 16-bits / 2 bytes
@@ -913,5 +920,19 @@ namespace Table_Finder
 				}
 			}
 		}
+
+        /// <summary>
+        /// Returns true if the five-value window of the checked mode lies inside the file, and
+        /// shows an error otherwise. With no mode checked nothing is read, so it returns true.
+        /// </summary>
+        private bool WindowFits(BinaryReader reader, uint offset)
+        {
+            long step = (radioButton2.Checked || radioButton4.Checked) ? 4 : (radioButton1.Checked || radioButton3.Checked) ? 2 : 0;
+            if (step == 0 || (offset >= 2 * step && offset + 3 * step <= reader.BaseStream.Length))
+                return true;
+            MessageBox.Show("This address is too close to the start or end of the file to show the values around it.", "Error",
+            MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
+        }
     }
 }
