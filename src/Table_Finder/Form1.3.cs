@@ -63,6 +63,7 @@ namespace Table_Finder
             uint address = Convert.ToUInt32(addressTxt.Text, 16);
             using (BinaryReader reader = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(reader, address)) return;
                 if (radioButton1.Checked)
                 {
                     ReadValues(reader, address, 2, true);
