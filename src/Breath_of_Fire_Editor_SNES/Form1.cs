@@ -124,9 +124,9 @@ namespace Breath_of_Fire_Editor_SNES
                 {
                     //Look for the game's signature bytes, without and with a 0x200 byte header
                     br.BaseStream.Position = 0x7FC4;
-                    uint romCheck = ReverseBytes32(br.ReadUInt32());
+                    uint romCheck = br.BaseStream.Length < 0x7FC4 + 4 ? 0 : ReverseBytes32(br.ReadUInt32());
                     br.BaseStream.Position = 0x7FC4 + 0x200;
-                    uint romCheckWithHeader = ReverseBytes32(br.ReadUInt32());
+                    uint romCheckWithHeader = br.BaseStream.Length < 0x7FC4 + 0x200 + 4 ? 0 : ReverseBytes32(br.ReadUInt32());
 
                     //Test for a good rom by detecting the signature
                     if (romCheck == 1952981103 || romCheckWithHeader == 1952981103)

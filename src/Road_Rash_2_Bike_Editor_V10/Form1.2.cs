@@ -23,7 +23,7 @@ namespace Road_Rash_2_Bike_Editor_V10
                 // the value goes through ReverseBytes32 before it is compared with the constants
                 // below.
                 br.BaseStream.Position = 0x186;
-                uint regionId = ReverseBytes32(br.ReadUInt32());
+                uint regionId = br.BaseStream.Length < 0x186 + 4 ? 0 : ReverseBytes32(br.ReadUInt32());
 
                 // Only these two region codes are accepted. Any other value falls to the default
                 // branch, which loads nothing.
