@@ -467,7 +467,7 @@ namespace Breath_of_Fire_3_ROM_Editor
             if (indexOfSearchText >= 0)
             {
                 rtb.SelectionBackColor = Color.Yellow;
-                int length = txtSearch.Text.Length;
+                int length = txtSearch.Text.Trim().Length;
                 rtb.Select(indexOfSearchText, length);
                 start = indexOfSearchText + length;
             }
