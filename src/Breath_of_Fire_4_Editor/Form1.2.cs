@@ -90,7 +90,7 @@ namespace Breath_of_Fire_4_Editor
                     isoAddress3TxtBox.Text = index.ToString("X8");
                 }
 
-                if (disableMessageList1ChkBox.Checked == false)
+                if (disableMessageList1ChkBox.Checked == false && isoAddress3TxtBox.Text != "")
                 {
                     MessageBox.Show("Finished searching and have loaded all the stats for editing.\n\nIMPORTANT:\nDon't forget to click the 'Patch' button for each character that you edit.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
