@@ -157,6 +157,7 @@ namespace Sega_CD_Cheat_Search_Tool
                     // PatternAt returns -1 when no further hit exists or the scan limit is passed,
                     // which ends this pass.
                     if (addr < 0) { break; }
+                    if (addr < 2) { addr -= 2; continue; }
                     // The compound assignment moves addr back two bytes onto the word in front of
                     // the key and seeks the reader there in one step.
                     reader.BaseStream.Position = addr -= 2;
@@ -338,6 +339,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 {
                     addr = PatternAt(src, pattern2, addr);
                     if (addr < 0) { break; }
+                    if (addr < 2) { addr -= 2; continue; }
                     reader.BaseStream.Position = addr -= 2;
                     ramAddressValue = ReverseBytes16(reader.ReadUInt16());
                     if (ramAddressValue == 0x5278)
@@ -498,6 +500,7 @@ namespace Sega_CD_Cheat_Search_Tool
                     // listed twice unless that word also matches.
                     addr = PatternAt(src, pattern, addr);
                     if (addr < 0) { break; }
+                    if (addr < 2) { addr -= 2; continue; }
                     reader.BaseStream.Position = addr -= 2;
                     ramAddressValue = ReverseBytes16(reader.ReadUInt16());
                     // This pass accepts only the word 0x5239 in front of the four-byte key.
@@ -657,6 +660,7 @@ namespace Sega_CD_Cheat_Search_Tool
                 {
                     addr = PatternAt(src, pattern, addr);
                     if (addr < 0) { break; }
+                    if (addr < 2) { addr -= 2; continue; }
                     reader.BaseStream.Position = addr -= 2;
                     ramAddressValue = ReverseBytes16(reader.ReadUInt16());
                     if (ramAddressValue == 0x5279)
