@@ -41,6 +41,7 @@ namespace Table_Finder
             // open between clicks to block File.Copy or OpenWrite in the patch handler.
             using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(br, address)) return;
 
                 // Reads are centred on the address, at offsets -4, -2, 0, +2 and +4 in the 16-bit
                 // modes. For 0x1000 that covers 0xFFC through 0x1005, ten bytes in all. value3NUD
@@ -129,6 +130,7 @@ namespace Table_Finder
 
             using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(br, address)) return;
 
                 if (radioButton1.Checked == true)
                 {
@@ -207,6 +209,7 @@ namespace Table_Finder
 
             using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(br, address)) return;
 
                 if (radioButton1.Checked == true)
                 {
@@ -285,6 +288,7 @@ namespace Table_Finder
 
             using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(br, address)) return;
 
                 if (radioButton1.Checked == true)
                 {
@@ -363,6 +367,7 @@ namespace Table_Finder
 
             using (BinaryReader br = new BinaryReader(File.OpenRead(ofd.FileName)))
             {
+                if (!WindowFits(br, address)) return;
 
                 if (radioButton1.Checked == true)
                 {
