@@ -103,6 +103,14 @@ public class BreathOfFire2Tests
             }
             form.Dispose();
         }
+        // A file that ends before the signature offsets is refused, not read past its end.
+        Form1 shortRom = Ui.Start(new Form1());
+        using (var d = new Dialogs(Ui.MakeFile(Path.Combine(Ui.TempFolder(), "short.smc"), 0x100)))
+        {
+            shortRom.Press("Open");
+            Assert.Contains("Could not tell which ROM you have.", d.All);
+        }
+        shortRom.Dispose();
     }
 
     [Fact]

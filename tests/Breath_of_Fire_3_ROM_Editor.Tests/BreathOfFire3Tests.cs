@@ -114,6 +114,7 @@ public class BreathOfFire3Tests
             (Ui.MakeFile(Path.Combine(folder, "psp.iso"), 0x520000, (0x8379, Ui.Ascii("0193")), (0x510001, B(1))), "PSP version"),
             (Ui.MakeFile(Path.Combine(folder, "psn.iso"), 0x520000, (0xCB26, Ui.Ascii("4.22"))), "PSN"),
             (Ui.MakeFile(Path.Combine(folder, "other.iso"), 0x520000), "Could not tell"),
+            (Ui.MakeFile(Path.Combine(folder, "short.iso"), 0x10000, (0xCB26, Ui.Ascii("4.22"))), "Could not tell"),
         };
         foreach (var (image, message) in cases)
         {

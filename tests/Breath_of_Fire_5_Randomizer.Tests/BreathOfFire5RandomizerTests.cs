@@ -100,13 +100,16 @@ public class BreathOfFire5RandomizerTests : IClassFixture<Bof5RandomizerImage>
         Assert.Equal(0, Read(Bof5RandomizerImage.Ryu, 2));
 
         string other = Ui.MakeFile(Path.Combine(image.Folder, "other.iso"), 0x90000, (0x828F8, Ui.Ascii("4.98")));
-        using (var d = new Dialogs(image.Path, other))
+        string tooShort = Ui.MakeFile(Path.Combine(image.Folder, "short.iso"), 0x100);
+        using (var d = new Dialogs(image.Path, other, tooShort))
         {
             form.Press("Open");
             Assert.Equal(image.Path, form.TextOf("textBox1"));
             form.Press("Open");
             Assert.Contains("correct USA version", d.Messages[0]);
             Assert.Contains("SLUS-20499", d.Messages[1]);
+            form.Press("Open");
+            Assert.Contains("SLUS-20499", d.Messages[2]);
         }
         Assert.Equal("", form.TextOf("textBox1"));
         form.Dispose();

@@ -76,6 +76,11 @@ public class BreathOfFire5EditorTests : IClassFixture<Bof5Image>
         Assert.Contains("Could not tell which ROM you have", messages.All);
         Assert.Equal("", form.TextOf("textBox1"));
         form.Dispose();
+        var refused = new Dialogs();
+        form = Open(Ui.MakeFile(Path.Combine(image.Folder, "short.iso"), 0x100), refused);
+        Assert.Contains("Could not tell which ROM you have", refused.All);
+        refused.Dispose();
+        form.Dispose();
 
         form = Open(image.Path, messages);
         Assert.Contains("USA version", messages.All);

@@ -54,11 +54,14 @@ public class BreathOfFireEditorSnesTests
     public void OpenRefusesOtherFilesAndWarnsOfEachMissingPattern()
     {
         string other = Ui.MakeFile(Path.Combine(Ui.TempFolder(), "other.sfc"), 0x10000);
+        string tooShort = Ui.MakeFile(Path.Combine(Ui.TempFolder(), "short.sfc"), 0x100);
         Form1 form = Ui.Start(new Form1());
-        using (var d = new Dialogs(other))
+        using (var d = new Dialogs(other, tooShort))
         {
             form.Press("Open");
             Assert.Contains("Could not tell which ROM", d.All);
+            form.Press("Open");
+            Assert.Equal(2, d.Messages.Count(m => m.Contains("Could not tell which ROM")));
         }
         Assert.Equal("", form.TextOf("textBox1"));
 

@@ -84,10 +84,12 @@ public class RoadRash2Tests
     {
         string folder = Ui.TempFolder();
         Form1 form = Ui.Start(new Form1());
-        using (var d = new Dialogs(Ui.MakeFile(Path.Combine(folder, "other.bin"), 0x8000)))
+        using (var d = new Dialogs(Ui.MakeFile(Path.Combine(folder, "other.bin"), 0x8000), Ui.MakeFile(Path.Combine(folder, "short.bin"), 0x100)))
         {
             form.Press("Open");
             Assert.Contains("do not have a Sega Genesis Road Rash 2 ROM", d.All);
+            form.Press("Open");
+            Assert.Equal(2, d.Messages.Count(m => m.Contains("do not have a Sega Genesis Road Rash 2 ROM")));
         }
         Assert.Equal("", form.TextOf("textBox1"));
 

@@ -76,6 +76,24 @@ public class SegaCdCheatSearchTests
     }
 
     [Fact]
+    public void EachSearchPassesAKeyAtTheFileStart()
+    {
+        string image = MakeImage(Ui.TempFolder());
+        using (FileStream stream = File.OpenWrite(image))
+            stream.Write(new byte[] { 0x00, 0xFF, 0x12, 0x34 }, 0, 4);
+        foreach (string search in new[] { "searchAddBtn", "searchInfiniteBtn", "searchStartWithBtn", "filteredSearchBtn" })
+        {
+            Form1 form = Open(image);
+            using (var d = new Dialogs())
+            {
+                form.Press(search);
+                Assert.Equal("Have finished searching.", d.Messages.Last());
+            }
+            form.Dispose();
+        }
+    }
+
+    [Fact]
     public void AddSearchListsEachOpcodeAndCounts()
     {
         Form1 form = Search(MakeImage(Ui.TempFolder()), "searchAddBtn");

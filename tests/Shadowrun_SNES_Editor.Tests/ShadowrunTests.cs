@@ -117,6 +117,13 @@ public class ShadowrunTests
             Assert.Equal("", form.TextOf("textBox1"));
             form.Dispose();
         }
+        Form1 shortRom = Ui.Start(new Form1());
+        using (var dialogs = new Dialogs(Ui.MakeFile(Path.Combine(Ui.TempFolder(), "short.sfc"), 0x100)))
+        {
+            shortRom.Press("Open");
+            Assert.Contains("Could not tell", dialogs.All);
+        }
+        shortRom.Dispose();
     }
 
     [Fact]

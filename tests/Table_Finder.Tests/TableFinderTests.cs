@@ -184,6 +184,19 @@ public class TableFinderTests
             Assert.Equal(value, form.Nud("value4NUD").Value);
             form.Dispose();
         }
+        // A hit too near either end of the file has no window around it: a message, no read.
+        Form1 edge = Open(Ui.MakeFile(Path.Combine(folder, "edges.bin"), 0x40, (2, new byte[] { 0x04, 0xB0 }), (0x3E, new byte[] { 0x04, 0xB0 })));
+        edge.Press("radioButton1");
+        edge.Nud("cost1NUD").Value = 1200;
+        edge.Set("startingPointNUD", 0);
+        edge.Press("findBtn");
+        foreach (string view in new[] { "view1Btn", "view2Btn" })
+            using (var d = new Dialogs())
+            {
+                edge.Press(view);
+                Assert.Contains("too close to the start or end", d.All);
+            }
+        edge.Dispose();
     }
 
     [Fact]

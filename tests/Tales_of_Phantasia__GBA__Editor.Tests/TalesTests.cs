@@ -33,10 +33,12 @@ public class TalesTests
         string rom = MakeRom();
         Form1 form = Open(rom);
         Assert.Equal(rom, form.TextOf("textBox1"));
-        using (var dialogs = new Dialogs(MakeRom("POKEMON RUBY")))
+        using (var dialogs = new Dialogs(MakeRom("POKEMON RUBY"), Ui.MakeFile(Path.Combine(Ui.TempFolder(), "short.gba"), 0x80)))
         {
             form.Press("Open");
             Assert.Contains("Could not tell which ROM", dialogs.All);
+            form.Press("Open");
+            Assert.Equal(2, dialogs.Messages.Count(m => m.Contains("Could not tell which ROM")));
         }
         Assert.Equal("", form.TextOf("textBox1"));
         form.Dispose();
