@@ -435,14 +435,14 @@ namespace Sega_CD_Cheat_Search_Tool
                     // opcode test differs.
                     c2 = PatternAt(allBytes, writeCheckWord, c2);
 
-                    if (c2 >= 0 && c2 < 4) { c2 = c2 - 4; continue; }
-
 
 
                     if (c2 < 0)
                         break;
 
 
+
+                    if (c2 < 4) { c2 = c2 - 4; continue; }
 
                     br2.BaseStream.Position = (c2 = c2 - 4);     // Check for value
 
