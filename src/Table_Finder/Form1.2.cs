@@ -140,7 +140,7 @@ namespace Table_Finder
             }
 
             // The address is copied to addressViewTxtBox before any read, so it stays shown even
-            // if a read below throws.
+            // if WindowFits below refuses the window.
             addressViewTxtBox.Text = address1Txt.Text;
             // The address boxes hold hexadecimal text, so "1A0" becomes offset 416. Text that is
             // not valid hex makes Convert throw a FormatException before the file is opened.

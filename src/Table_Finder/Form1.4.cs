@@ -33,7 +33,7 @@ namespace Table_Finder
             }
 
             // The address is copied before the file is opened, so it becomes the patch target even
-            // if one of the reads below throws.
+            // if WindowFits below refuses the window.
             addressViewTxtBox.Text = address16Txt.Text;
             uint address = Convert.ToUInt32(address16Txt.Text, 16);
 
